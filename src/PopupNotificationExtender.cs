@@ -1,3 +1,5 @@
+[assembly: System.Web.UI.WebResource("Brarorio.Ajax.PopupNotificationExtenderBehavior.js", "text/javascript")]
+
 namespace Brarorio.Ajax
 {
   using AjaxControlToolkit;
