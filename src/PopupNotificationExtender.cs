@@ -5,7 +5,6 @@ namespace Brarorio.Ajax
   using AjaxControlToolkit;
   using System;
   using System.ComponentModel;
-  
   using System.Web.UI;
   using System.Web.UI.WebControls;
 
